@@ -18,7 +18,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// stripped, and so would every operator and invoker instantiation they reference.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// This stub keeps UnityEngine.Object's inequality operator for VertexShakeA, the only
