@@ -14,7 +14,8 @@ namespace UnityEngine
         public static bool operator !=(Object x, Object y) => !(x == y);
     }
 
-    // Named only by the alias `using Debug = UnityEngine.Debug;` in AotStubs.4.cs.
+    // Named only by the alias `using Debug = UnityEngine.Debug;` in
+    // AotStubs.TMProExamplesAndKinematicCharacterController.cs.
     public class Debug
     {
     }

@@ -33,5 +33,5 @@ namespace Unity.VisualScripting
     }
 }
 
-// Imported by AotStubs.4.cs with nothing called from it.
+// Imported by AotStubs.TMProExamplesAndKinematicCharacterController.cs with nothing called from it.
 namespace Unity.VisualScripting.FullSerializer { }
