@@ -24,13 +24,13 @@ namespace Unity.VisualScripting.Generated.Aot
             var invokerResult1 = (System.Boolean)arg0;
             // These exact type arguments decide which closed generic type gets ahead-of-time code.
             // They must match the operator's shape: one UnityEngine.Object in and Boolean out.
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             // Static operators have no instance, so the target is null. This call references the
             // overload that takes one argument after the target.
-            prop2.Invoke(null, arg0);
+            invoker.Invoke(null, arg0);
             // Passing only the target resolves to a different Invoke overload. Both call shapes
             // are referenced so both are compiled for this instantiation.
-            prop2.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -44,11 +44,11 @@ namespace Unity.VisualScripting.Generated.Aot
             var invokerResult1 = (arg0 == arg1);
             // This is the two-parameter invoker form: two UnityEngine.Object operands and a
             // Boolean result, matching the equality operator's signature.
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             // The operands follow the null target in the order the operator declares them.
-            prop2.Invoke(null, arg0, arg1);
+            invoker.Invoke(null, arg0, arg1);
             // Target-only call, kept for the same overload reason as in the conversion stub above.
-            prop2.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -61,9 +61,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var invokerResult1 = (arg0 != arg1);
             // This has the same type arguments as the equality invoker, because inequality shares
             // its signature.
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -76,9 +76,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             // Null input gives false here, as in every conversion stub in this class.
             var invokerResult1 = (System.Boolean)arg0;
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -88,9 +88,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg1 = default(UnityEngine.Object);
             // Null equals null, so true.
             var invokerResult1 = (arg0 == arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -100,9 +100,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg1 = default(UnityEngine.Object);
             // Null against null gives false.
             var invokerResult1 = (arg0 != arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -113,9 +113,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var invokerResult1 = (System.Boolean)arg0;
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -124,9 +124,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 == arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -135,9 +135,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 != arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -149,9 +149,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var invokerResult1 = (System.Boolean)arg0;
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -160,9 +160,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 == arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -171,9 +171,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 != arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -184,9 +184,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var invokerResult1 = (System.Boolean)arg0;
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -198,9 +198,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 == arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -212,9 +212,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 != arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -226,9 +226,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var invokerResult1 = (System.Boolean)arg0;
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -237,9 +237,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 == arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -248,9 +248,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 != arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -261,9 +261,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var invokerResult1 = (System.Boolean)arg0;
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -272,9 +272,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 == arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -283,9 +283,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 != arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -297,9 +297,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var invokerResult1 = (System.Boolean)arg0;
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -308,9 +308,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 == arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -319,9 +319,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 != arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -332,9 +332,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var invokerResult1 = (System.Boolean)arg0;
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -343,9 +343,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 == arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -354,9 +354,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 != arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -368,9 +368,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var invokerResult1 = (System.Boolean)arg0;
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -379,9 +379,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 == arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -390,9 +390,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 != arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -403,9 +403,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var invokerResult1 = (System.Boolean)arg0;
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -414,9 +414,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 == arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -425,9 +425,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 != arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -438,9 +438,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var invokerResult1 = (System.Boolean)arg0;
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -449,9 +449,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 == arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -460,9 +460,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 != arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -473,9 +473,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var invokerResult1 = (System.Boolean)arg0;
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -484,9 +484,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 == arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -495,9 +495,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 != arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -508,9 +508,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var invokerResult1 = (System.Boolean)arg0;
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -519,9 +519,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 == arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -530,9 +530,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 != arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -543,9 +543,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var invokerResult1 = (System.Boolean)arg0;
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -554,9 +554,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 == arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -565,9 +565,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 != arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -578,9 +578,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var invokerResult1 = (System.Boolean)arg0;
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -589,9 +589,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 == arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -600,9 +600,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 != arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -613,9 +613,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var invokerResult1 = (System.Boolean)arg0;
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -624,9 +624,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 == arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -635,9 +635,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 != arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -648,9 +648,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var invokerResult1 = (System.Boolean)arg0;
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -659,9 +659,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 == arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -670,9 +670,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             var invokerResult1 = (arg0 != arg1);
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0, arg1);
-            prop2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -688,10 +688,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // Same one-argument invoker instantiation as the other conversion stubs. Duplicate
             // references to one closed type are harmless, since one instantiation serves every
             // caller.
-            var prop2 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
-            prop2.Invoke(null, arg0);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
+            invoker.Invoke(null, arg0);
             // Target-only overload, referenced as in the other stubs.
-            prop2.Invoke(null);
+            invoker.Invoke(null);
         }
     }
 }
