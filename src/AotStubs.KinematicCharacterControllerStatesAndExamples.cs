@@ -21,7 +21,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             // Naming the implicit bool conversion keeps it in the build. With arg0 null the result
             // is false, which is the same answer Unity gives for a destroyed object.
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             // These exact type arguments decide which closed generic type gets ahead-of-time code.
             // They must match the operator's shape: one UnityEngine.Object in and Boolean out.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
@@ -41,7 +41,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg1 = default(UnityEngine.Object);
             // This binds to UnityEngine.Object's == overload rather than plain reference
             // comparison. Two nulls compare equal, so the result is true.
-            var invokerResult1 = (arg0 == arg1);
+            _ = (arg0 == arg1);
             // This is the two-parameter invoker form: two UnityEngine.Object operands and a
             // Boolean result, matching the equality operator's signature.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
@@ -58,7 +58,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg1 = default(UnityEngine.Object);
             // With both operands null this is false, the negation of the equality result for the
             // same inputs.
-            var invokerResult1 = (arg0 != arg1);
+            _ = (arg0 != arg1);
             // This has the same type arguments as the equality invoker, because inequality shares
             // its signature.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
@@ -75,7 +75,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             // Null input gives false here, as in every conversion stub in this class.
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -87,7 +87,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             // Null equals null, so true.
-            var invokerResult1 = (arg0 == arg1);
+            _ = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -99,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
             // Null against null gives false.
-            var invokerResult1 = (arg0 != arg1);
+            _ = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -112,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_NoClipState_MyPlayer_op_Implicit()
         {
             var arg0 = default(UnityEngine.Object);
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -123,7 +123,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 == arg1);
+            _ = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -134,7 +134,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 != arg1);
+            _ = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -148,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_ChargingState_MyCharacterController_op_Implicit()
         {
             var arg0 = default(UnityEngine.Object);
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -159,7 +159,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 == arg1);
+            _ = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 != arg1);
+            _ = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -183,7 +183,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_ChargingState_MyPlayer_op_Implicit()
         {
             var arg0 = default(UnityEngine.Object);
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -197,7 +197,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 == arg1);
+            _ = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -211,7 +211,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 != arg1);
+            _ = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -225,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_MultipleMovementStates_MyCharacterController_op_Implicit()
         {
             var arg0 = default(UnityEngine.Object);
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -236,7 +236,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 == arg1);
+            _ = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -247,7 +247,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 != arg1);
+            _ = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -260,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_MultipleMovementStates_MyPlayer_op_Implicit()
         {
             var arg0 = default(UnityEngine.Object);
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -271,7 +271,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 == arg1);
+            _ = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -282,7 +282,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 != arg1);
+            _ = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -296,7 +296,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_PlayerCameraCharacterSetup_MyCharacterController_op_Implicit()
         {
             var arg0 = default(UnityEngine.Object);
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -307,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 == arg1);
+            _ = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -318,7 +318,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 != arg1);
+            _ = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -331,7 +331,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_PlayerCameraCharacterSetup_MyPlayer_op_Implicit()
         {
             var arg0 = default(UnityEngine.Object);
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -342,7 +342,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 == arg1);
+            _ = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -353,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 != arg1);
+            _ = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -367,7 +367,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Examples_ExampleCharacterCamera_op_Implicit()
         {
             var arg0 = default(UnityEngine.Object);
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -378,7 +378,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 == arg1);
+            _ = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -389,7 +389,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 != arg1);
+            _ = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -402,7 +402,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Examples_ExampleCharacterController_op_Implicit()
         {
             var arg0 = default(UnityEngine.Object);
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -413,7 +413,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 == arg1);
+            _ = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -424,7 +424,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 != arg1);
+            _ = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -437,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Examples_ExamplePlayer_op_Implicit()
         {
             var arg0 = default(UnityEngine.Object);
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -448,7 +448,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 == arg1);
+            _ = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -459,7 +459,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 != arg1);
+            _ = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -472,7 +472,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Examples_ExampleAIController_op_Implicit()
         {
             var arg0 = default(UnityEngine.Object);
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -483,7 +483,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 == arg1);
+            _ = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -494,7 +494,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 != arg1);
+            _ = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -507,7 +507,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Examples_ExampleMovingPlatform_op_Implicit()
         {
             var arg0 = default(UnityEngine.Object);
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -518,7 +518,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 == arg1);
+            _ = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -529,7 +529,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 != arg1);
+            _ = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -542,7 +542,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Examples_FrameratePanel_op_Implicit()
         {
             var arg0 = default(UnityEngine.Object);
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -553,7 +553,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 == arg1);
+            _ = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -564,7 +564,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 != arg1);
+            _ = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -577,7 +577,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Examples_FrameratePanelEditor_op_Implicit()
         {
             var arg0 = default(UnityEngine.Object);
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -588,7 +588,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 == arg1);
+            _ = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -599,7 +599,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 != arg1);
+            _ = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -612,7 +612,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Examples_PlanetManager_op_Implicit()
         {
             var arg0 = default(UnityEngine.Object);
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -623,7 +623,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 == arg1);
+            _ = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -634,7 +634,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 != arg1);
+            _ = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -647,7 +647,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Examples_PlayableMover_op_Implicit()
         {
             var arg0 = default(UnityEngine.Object);
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -658,7 +658,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 == arg1);
+            _ = (arg0 == arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -669,7 +669,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var arg0 = default(UnityEngine.Object);
             var arg1 = default(UnityEngine.Object);
-            var invokerResult1 = (arg0 != arg1);
+            _ = (arg0 != arg1);
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(MethodInfo));
             invoker.Invoke(null, arg0, arg1);
             invoker.Invoke(null);
@@ -684,7 +684,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Null input, so the conversion below yields false.
             var arg0 = default(UnityEngine.Object);
-            var invokerResult1 = (System.Boolean)arg0;
+            _ = (System.Boolean)arg0;
             // Same one-argument invoker instantiation as the other conversion stubs. Duplicate
             // references to one closed type are harmless, since one instantiation serves every
             // caller.

@@ -22,8 +22,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             // This is UnityEngine.Object's bool conversion, the test a graph uses for "exists". It
             // yields false for null and also for an object that has been destroyed but is still
-            // referenced. With arg0 left at default, which is null, tmp0 is false.
-            var tmp0 = (bool)arg0;
+            // referenced. With arg0 left at default, which is null, the result is false.
+            _ = (bool)arg0;
             // The type arguments must match the operator's signature exactly: one
             // UnityEngine.Object in, bool out. An instantiation with any other arguments would not
             // cover this operator in an ahead-of-time build, so changing them here leaves the
@@ -45,8 +45,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg1 = default;
             // Unity overloads == for UnityEngine.Object so that a destroyed object compares equal
             // to null. A graph's equality node therefore follows that rule, not plain reference
-            // comparison. Both operands are default here, so tmp0 is true.
-            var tmp0 = arg0 == arg1;
+            // comparison. Both operands are default here, so the result is true.
+            _ = arg0 == arg1;
             // Two UnityEngine.Object parameters and a bool result match the equality operator.
             // This is a separate instantiation from the single-parameter one used for the
             // conversion, so it needs its own reference.
@@ -61,8 +61,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
             // This is the negation of Unity's ==, so a destroyed object counts as unequal to any
-            // live object but not to null. With two default operands tmp0 is false.
-            var tmp0 = arg0 != arg1;
+            // live object but not to null. With two default operands the result is false.
+            _ = arg0 != arg1;
             // The inequality operator has the same shape as equality. The instantiation is the
             // same type, but it is referenced here too so this stub stays complete on its own.
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -79,7 +79,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_LandingLeavingGround_MyPlayer_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var tmp0 = (bool)arg0;
+            _ = (bool)arg0;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0);
             func0.Invoke(default);
@@ -90,7 +90,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -101,7 +101,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -115,7 +115,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_WallJumping_MyCharacterController_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var tmp0 = (bool)arg0;
+            _ = (bool)arg0;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0);
             func0.Invoke(default);
@@ -126,7 +126,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -137,7 +137,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -151,7 +151,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_WallJumping_MyPlayer_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var tmp0 = (bool)arg0;
+            _ = (bool)arg0;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0);
             func0.Invoke(default);
@@ -162,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -173,7 +173,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -187,7 +187,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_DoubleJumping_MyCharacterController_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var tmp0 = (bool)arg0;
+            _ = (bool)arg0;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0);
             func0.Invoke(default);
@@ -198,7 +198,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -209,7 +209,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -222,7 +222,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_DoubleJumping_MyPlayer_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var tmp0 = (bool)arg0;
+            _ = (bool)arg0;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0);
             func0.Invoke(default);
@@ -233,7 +233,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -244,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -258,7 +258,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_SimpleJumping_MyCharacterController_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var tmp0 = (bool)arg0;
+            _ = (bool)arg0;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0);
             func0.Invoke(default);
@@ -269,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -293,7 +293,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_SimpleJumping_MyPlayer_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var tmp0 = (bool)arg0;
+            _ = (bool)arg0;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0);
             func0.Invoke(default);
@@ -304,7 +304,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -315,7 +315,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -329,7 +329,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_BasicMovement_MyCharacterController_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var tmp0 = (bool)arg0;
+            _ = (bool)arg0;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0);
             func0.Invoke(default);
@@ -340,7 +340,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -351,7 +351,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -364,7 +364,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_BasicMovement_MyPlayer_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var tmp0 = (bool)arg0;
+            _ = (bool)arg0;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0);
             func0.Invoke(default);
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -399,7 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_FramePerfectRotation_MyCharacterController_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var tmp0 = (bool)arg0;
+            _ = (bool)arg0;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0);
             func0.Invoke(default);
@@ -410,7 +410,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -421,7 +421,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -434,7 +434,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_FramePerfectRotation_MyPlayer_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var tmp0 = (bool)arg0;
+            _ = (bool)arg0;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0);
             func0.Invoke(default);
@@ -445,7 +445,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -456,7 +456,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -469,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_RootMotionExample_MyCharacterController_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var tmp0 = (bool)arg0;
+            _ = (bool)arg0;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0);
             func0.Invoke(default);
@@ -480,7 +480,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -491,7 +491,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -504,7 +504,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_RootMotionExample_MyPlayer_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var tmp0 = (bool)arg0;
+            _ = (bool)arg0;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0);
             func0.Invoke(default);
@@ -515,7 +515,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -526,7 +526,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -540,7 +540,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_ClimbingLadders_MyCharacterController_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var tmp0 = (bool)arg0;
+            _ = (bool)arg0;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0);
             func0.Invoke(default);
@@ -551,7 +551,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -562,7 +562,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -576,7 +576,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_ClimbingLadders_MyLadder_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var tmp0 = (bool)arg0;
+            _ = (bool)arg0;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0);
             func0.Invoke(default);
@@ -587,7 +587,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -599,7 +599,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Ladder inequality is the negation of the equality above.
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -612,7 +612,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_ClimbingLadders_MyPlayer_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var tmp0 = (bool)arg0;
+            _ = (bool)arg0;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0);
             func0.Invoke(default);
@@ -623,7 +623,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -634,7 +634,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -648,7 +648,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void KinematicCharacterController_Walkthrough_SwimmingState_MyCharacterController_op_Implicit()
         {
             UnityEngine.Object arg0 = default;
-            var tmp0 = (bool)arg0;
+            _ = (bool)arg0;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0);
             func0.Invoke(default);
@@ -659,7 +659,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);
@@ -670,7 +670,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default;
             UnityEngine.Object arg1 = default;
-            var tmp0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var func0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func0.Invoke(default, arg0, arg1);
             func0.Invoke(default);

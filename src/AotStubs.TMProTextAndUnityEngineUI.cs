@@ -26,9 +26,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
 			// Both operands are typed as UnityEngine.Object, so this binds to UnityEngine.Object's
-			// own == overload, which the type in the method name inherits. The bool is stored only
-			// so the call stays an expression in the method body.
-			var __boolResult = arg0 == arg1;
+			// own == overload, which the type in the method name inherits. The bool is discarded,
+			// because only the call has to stay in the method body.
+			_ = arg0 == arg1;
 			// Naming this closed generic type in code lets the ahead-of-time compiler emit
 			// StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>. A generic
 			// instantiation that is only reached through reflection at runtime has no compiled
@@ -48,7 +48,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg1 = null;
 			// This follows the equality stub, but for the != overload. Equality and inequality are
 			// separate operator methods, so each needs its own reference.
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -61,7 +61,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The cast calls UnityEngine.Object's implicit bool conversion, which is false for
 			// null and for destroyed objects. That is the same check a graph relies on when it
 			// tests whether an object is still alive.
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			// The conversion takes one argument, so the invoker has two type arguments: the
 			// operand type and bool.
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -74,7 +74,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -85,7 +85,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -95,7 +95,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void TMPro_TMP_Text_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -117,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -131,7 +131,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Button_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -142,7 +142,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -153,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -163,7 +163,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Dropdown_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -174,7 +174,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -185,7 +185,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -195,7 +195,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Graphic_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -206,7 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -217,7 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -227,7 +227,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -238,7 +238,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -249,7 +249,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -259,7 +259,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Image_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -270,7 +270,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -281,7 +281,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -291,7 +291,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_InputField_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -302,7 +302,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -313,7 +313,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -323,7 +323,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_AspectRatioFitter_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -345,7 +345,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -355,7 +355,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_CanvasScaler_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -366,7 +366,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -377,7 +377,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -387,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ContentSizeFitter_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -398,7 +398,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -409,7 +409,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -419,7 +419,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_GridLayoutGroup_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -430,7 +430,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -441,7 +441,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -451,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -462,7 +462,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -473,7 +473,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -487,7 +487,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -498,7 +498,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -509,7 +509,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -519,7 +519,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_LayoutElement_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -530,7 +530,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -541,7 +541,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -551,7 +551,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_LayoutGroup_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -562,7 +562,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -573,7 +573,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -583,7 +583,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -594,7 +594,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -605,7 +605,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -615,7 +615,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Mask_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
@@ -626,7 +626,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 == arg1;
+			_ = arg0 == arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -637,7 +637,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = null;
 			UnityEngine.Object arg1 = null;
-			var __boolResult = arg0 != arg1;
+			_ = arg0 != arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0, arg1);
 			invoker.Invoke(null);
@@ -647,7 +647,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_MaskableGraphic_op_Implicit()
 		{
 			UnityEngine.Object arg0 = null;
-			var __boolResult = (bool)arg0;
+			_ = (bool)arg0;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, arg0);
 			invoker.Invoke(null);
