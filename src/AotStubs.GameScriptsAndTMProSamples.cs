@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     public partial class AotStubs
     {
         /// <summary>
-        /// Preserve stops the managed code stripper from removing this method. Nothing in the shown
+        /// Preserve stops the managed code stripper from removing this method. Nothing in the
         /// code calls it, so without the attribute the stub, and the references it holds, would be
         /// dropped from the build.
         /// </summary>

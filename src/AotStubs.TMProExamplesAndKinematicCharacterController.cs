@@ -21,10 +21,11 @@ namespace Unity.VisualScripting.Generated.Aot
     public partial class AotStubs
     {
         /// <summary>
-        /// This stub keeps UnityEngine.Object's inequality operator for VertexShakeA, the only
-        /// operator stubbed for that type. Every stub here has the same shape: a direct use of the
-        /// operator, then an invoker instantiated with the operator's signature and invoked in both
-        /// forms. The name ties the body to the type; the body itself never mentions that type.
+        /// This stub keeps UnityEngine.Object's inequality operator for VertexShakeA, whose other
+        /// two stubs are in AotStubs.TMProExamples.cs. Every stub here has the same shape: a direct
+        /// use of the operator, then an invoker instantiated with the operator's signature and
+        /// invoked in both forms. The name ties the body to the type; the body itself never mentions
+        /// that type.
         /// </summary>
         [Preserve]
         public static void TMPro_Examples_VertexShakeA_op_Inequality()
@@ -696,7 +697,7 @@ namespace Unity.VisualScripting.Generated.Aot
             #pragma warning restore CS0219, CS0168
         }
         /// <summary>
-        /// These are the AddingImpulses MyPlayer stubs, the last set in the class. A new type needs
+        /// These are the AddingImpulses MyPlayer stubs, the last set in this file. A new type needs
         /// its own three stubs in this same shape.
         /// </summary>
         [Preserve]
